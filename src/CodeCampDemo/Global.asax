@@ -1,0 +1,1 @@
+<%@ Application Inherits="CodeCampDemo.MvcApplication" Language="C#" %>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="System.Web.Mvc.ViewPage<List<string>>" %>
+<html>
+<head><title>Donuts R Us</title></head>
+<body>
+    <h1>Donut styles</h1>
+    <ul>
+    <% foreach (var style in Model) { %>
+        <li><%= Html.ActionLink(style, "Style", new { id = style }) %></li>
+    <% } %>
+    </ul>
+</body>
+</html>
