@@ -8,5 +8,6 @@
         <li><%= Html.ActionLink(style, "Style", new { id = style }) %></li>
     <% } %>
     </ul>
+    <p><%= Html.ActionLink("Printable catalogue", "Print") %> | <%= Html.ActionLink("About", "About") %></p>
 </body>
 </html>
