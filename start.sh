@@ -4,6 +4,7 @@ set -e
 cd "$(dirname "$0")"
 site="$PWD/src/CodeCampDemo"
 dotnet build "$site"
+[ -f "$site/App_Data/aspnetdb.sqlite" ] || sqlite3 "$site/App_Data/aspnetdb.sqlite" < "$site/App_Data/aspnetdb.sql"
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 trap exit INT TERM
 fastcgi-mono-server4 --applications=/:"$site" --socket=tcp:127.0.0.1:9000 &

@@ -1,0 +1,21 @@
+CREATE TABLE Users (
+    pId GUID NOT NULL PRIMARY KEY,
+    Username TEXT NOT NULL,
+    ApplicationName TEXT NOT NULL,
+    Email TEXT,
+    Comment TEXT,
+    Password TEXT NOT NULL,
+    PasswordQuestion TEXT,
+    PasswordAnswer TEXT,
+    IsApproved BOOLEAN,
+    IsLockedOut BOOLEAN,
+    CreationDate DATETIME,
+    LastLoginDate DATETIME,
+    LastActivityDate DATETIME,
+    LastPasswordChangedDate DATETIME,
+    LastLockedOutDate DATETIME,
+    FailedPasswordAttemptCount INTEGER,
+    FailedPasswordAttemptWindowStart DATETIME,
+    FailedPasswordAnswerAttemptCount INTEGER,
+    FailedPasswordAnswerAttemptWindowStart DATETIME
+);
