@@ -24,8 +24,11 @@ namespace Spark.Web.Mvc.Pdf
             PdfWriter.GetInstance(document, pdf);
             document.Open();
             foreach (var line in text.ToString().Split('\n'))
-                if (line.Trim().Length > 0)
-                    document.Add(new Paragraph(line.Trim()));
+            {
+                var paragraph = line.Trim();
+                if (paragraph.Length > 0)
+                    document.Add(new Paragraph(paragraph));
+            }
             document.Close();
 
             context.HttpContext.Response.ContentType = "application/pdf";
